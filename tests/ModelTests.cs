@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MzServiceTickerModel;
 using Xunit;
 
 namespace MzServiceTickerModel.Tests
